@@ -2,6 +2,7 @@ namespace VGCore
 {
     using System;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -142,6 +143,86 @@ namespace VGCore
         /// </summary>
         [DispId(0x6002003e)]
         void GetSize(out double Width, out double Height);
+    }
+
+    [ComImport, CompilerGenerated, Guid("B0580024-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Document : IVGDocument
+    {
+    }
+
+    [ComImport, CompilerGenerated, Guid("B0580040-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Layer : IVGLayer
+    {
+    }
+
+    [ComImport, CompilerGenerated, Guid("B0580045-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Outline : IVGOutline
+    {
+    }
+
+    [ComImport, CompilerGenerated, Guid("B058005D-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Shape : IVGShape
+    {
+    }
+
+    [ComImport, Guid("B0580048-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Page
+    {
+    }
+
+    [ComImport, Guid("B058005F-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Shapes
+    {
+    }
+
+    [ComImport, Guid("B058005E-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface ShapeRange
+    {
+    }
+
+    [ComImport, Guid("B0580012-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Color
+    {
+    }
+
+    [ComImport, Guid("B058003D-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface GMSManager
+    {
+    }
+
+    [ComImport, Guid("B058000C-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface AppWindow
+    {
+    }
+
+    [ComImport, Guid("B0580038-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface Fill
+    {
+    }
+
+    [ComImport, Guid("B0580046-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface OutlineStyle
+    {
+    }
+
+    [ComImport, Guid("B058000D-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface ArrowHead
+    {
+    }
+
+    [ComImport, Guid("B0580068-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface StructSaveAsOptions
+    {
+    }
+
+    [ComImport, Guid("B0580085-9AA4-44FD-9547-4F91EB757AC4"), TypeIdentifier]
+    public interface StructImportOptions
+    {
+    }
+
+    [ComImport, Guid("F5200003-8D23-0001-89E7-0000861EBBD6"), TypeIdentifier]
+    public interface ImportFilter
+    {
     }
 
     /// <summary>
@@ -392,5 +473,42 @@ namespace VGCore
         cdrCharSetRussian = 0xcc,
         cdrCharSetMac = 0x4d,
         cdrCharSetBaltic = 0xba
+    }
+
+    [TypeIdentifier("95e23c91-bc5a-49f3-8cd1-1fc515597048", "VGCore.cdrTextLanguage")]
+    public enum cdrTextLanguage
+    {
+        cdrLanguageMixed = -1,
+        cdrLanguageNone = 0
+    }
+
+    [TypeIdentifier("95e23c91-bc5a-49f3-8cd1-1fc515597048", "VGCore.cdrTriState")]
+    public enum cdrTriState
+    {
+        cdrFalse = 0,
+        cdrTrue = -1,
+        cdrUndefined = -2
+    }
+
+    [TypeIdentifier("95e23c91-bc5a-49f3-8cd1-1fc515597048", "VGCore.cdrUnit")]
+    public enum cdrUnit
+    {
+        cdrTenthMicron = 0,
+        cdrInch = 1,
+        cdrFoot = 2,
+        cdrMillimeter = 3,
+        cdrCentimeter = 4,
+        cdrPixel = 5,
+        cdrMile = 6,
+        cdrMeter = 7,
+        cdrKilometer = 8,
+        cdrDidots = 9,
+        cdrAgate = 10,
+        cdrYard = 11,
+        cdrPica = 12,
+        cdrCicero = 13,
+        cdrPoint = 14,
+        cdrUnitQ = 15,
+        cdrUnitH = 16
     }
 }
